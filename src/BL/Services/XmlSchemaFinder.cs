@@ -63,9 +63,8 @@ namespace Mellano.ControlModule.BL.Services
             string schemaPath = settings.SchemasPath
                 .Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries)
                 .Where(Directory.Exists)
-                .SelectMany(directory => Directory.GetFiles(directory, "*.xsd"))
-                .FirstOrDefault(path => Path.GetFileName(path).StartsWith(prefix, StringComparison.Ordinal)
-                    && Path.GetFileName(path).Contains(version));
+                .SelectMany(directory => Directory.GetFiles(directory, prefix + "*" + version + "*.xsd"))
+                .FirstOrDefault();
 
             if (schemaPath == null)
                 return;
