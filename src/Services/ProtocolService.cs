@@ -52,9 +52,9 @@ namespace Mellano.ControlModule.Services
         /// <returns>Полный путь к созданному файлу протокола</returns>
         public static string WriteProtocolToHTML(IVResult result, string path, string inputName, string sXmlType)
         {
-            var protocolname = string.Format(Resources.ProtocolHTMLPattern, Protocol.Translit.TranslitFileName(inputName));
+            var protocolname = string.Format(Resources.ProtocolHTMLPattern, Translit.TranslitFileName(inputName));
             var filename = Path.Combine(path, protocolname);
-            var outputStream = new MemoryStream();
+            MemoryStream outputStream;
 
             using (var xsl = new MemoryStream(File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Content/Протокол.xsl"))))
             using (var outerStream = VProtocolGenerator.CreateVProtocolFrom(result, inputName, Encoding.UTF8, sXmlType))
@@ -74,9 +74,9 @@ namespace Mellano.ControlModule.Services
 
         public static string WriteProtocolToHTML(string result, string path, string inputName, string xslName)
         {
-            var protocolname = string.Format(Resources.ProtocolHTMLPattern, Protocol.Translit.TranslitFileName(inputName));
+            var protocolname = string.Format(Resources.ProtocolHTMLPattern, Translit.TranslitFileName(inputName));
             var filename = Path.Combine(path, protocolname);
-            var outputStream = new MemoryStream();
+            MemoryStream outputStream;
 
             using (var xsl = new MemoryStream(File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, xslName))))
             using (var outerStream = new MemoryStream(File.ReadAllBytes(result)))
